@@ -128,9 +128,12 @@ namespace Java.Interop {
 		{
 			type.Method (member);
 			lock (gate) {
-				if (!methodIds.Contains (member))
+				int index = methodIds.IndexOf (member);
+				if (index < 0) {
+					index = methodIds.Count;
 					methodIds.Add (member);
-				return (IntPtr) (methodIds.IndexOf (member) + 1);
+				}
+				return (IntPtr) (index + 1);
 			}
 		}
 
