@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Java.Lang;
@@ -18,6 +19,14 @@ namespace IronSourceZentezaSDK.Tests {
 		{
 			while (commands.TryDequeue (out var command))
 				command.Run ();
+		}
+
+		// A thread pool may run the commands in any order: here the newest runs first.
+		public void RunNewestFirst ()
+		{
+			foreach (var command in commands.Reverse ().ToList ())
+				command.Run ();
+			commands.Clear ();
 		}
 	}
 

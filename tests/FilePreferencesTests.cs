@@ -25,6 +25,19 @@ namespace IronSourceZentezaSDK.Tests {
 		}
 
 		[Fact]
+		public void TheLastApplyWinsWhenTheExecutorRunsTheWritesOutOfOrder ()
+		{
+			var io = new QueuedExecutor ();
+			var preferences = new FilePreferences (Context, io);
+
+			preferences.Put ("launches", 1).Apply ();
+			preferences.Put ("launches", 2).Apply ();
+			io.RunNewestFirst ();
+
+			Assert.Equal (2, new FilePreferences (Context, io).GetInt ("launches", 0));
+		}
+
+		[Fact]
 		public void AKeyNeverPutGivesTheDefault ()
 		{
 			var preferences = new FilePreferences (Context, new QueuedExecutor ());

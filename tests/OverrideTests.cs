@@ -1,3 +1,4 @@
+using System;
 using Android.Content;
 using Android.Runtime;
 using Com.Zenteza.Warren.Persistence;
@@ -42,6 +43,14 @@ namespace IronSourceZentezaSDK.Tests {
 
 			Assert.Same (preferences, Java.Lang.Object.GetObject<FilePreferences> (answer, JniHandleOwnership.TransferLocalRef));
 			Assert.Equal (["USER"], (string[]) JNIEnv.GetArray (keys, JniHandleOwnership.TransferLocalRef, typeof (string))!);
+		}
+
+		[Fact]
+		public void AnExceptionThrownByTheOverrideReachesTheCallerAsItIs ()
+		{
+			var preferences = new AppPreferences (Context, new QueuedExecutor ());
+
+			Assert.Throws<IndexOutOfRangeException> (() => CallFromJava (preferences, "addSharedPrefsKey", "([Ljava/lang/String;)Lcom/zenteza/warren/persistence/FilePreferences;", new JValue (JNIEnv.NewArray ([]))));
 		}
 	}
 }

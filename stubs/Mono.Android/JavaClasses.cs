@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text.Json;
+using System.Threading;
 using Java.Util.Concurrent;
 
 namespace Java.Interop {
@@ -86,6 +87,8 @@ namespace Java.Interop {
 		readonly JavaObject? executor;
 		readonly Dictionary<string, object?> values = new ();
 		readonly HashSet<string?> sharedPrefsKeys = new ();
+		// The number of the last apply, and of the last one written to the file.
+		long applied, written;
 
 		FilePreferences (JavaObject context, JavaObject? executor)
 		{
@@ -134,12 +137,21 @@ namespace Java.Interop {
 
 		// The values as they are now are written when the executor runs the write. The executor
 		// is the app's .NET object, so its Execute is called as Java's call of execute would reach it.
+		// It may run the writes at once or in any order: an older apply never replaces a newer one,
+		// and the file is replaced whole, so that a reader never sees half of it.
 		object? Apply ()
 		{
 			var json = JsonSerializer.Serialize (values);
+			var number = Interlocked.Increment (ref applied);
 			((IExecutor) executor!.Peer!).Execute (new Runnable (() => {
-				Directory.CreateDirectory (Path.GetDirectoryName (file)!);
-				File.WriteAllText (file, json);
+				lock (this) {
+					if (number < written)
+						return;
+					written = number;
+					Directory.CreateDirectory (Path.GetDirectoryName (file)!);
+					File.WriteAllText (file + ".new", json);
+					File.Move (file + ".new", file, true);
+				}
 			}));
 			return null;
 		}

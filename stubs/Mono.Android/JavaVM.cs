@@ -206,7 +206,7 @@ namespace Java.Interop {
 
 		// Java's call of a native method: the handler gets JNIEnv*, this and each reference
 		// argument as local references, which die when the call returns, as does the one it
-		// returns.
+		// returns. An exception that the handler throws reaches the caller as it is.
 		static JavaMethod Native (string signature, Delegate handler)
 		{
 			var (parameters, returns) = Parse (signature);
@@ -224,7 +224,7 @@ namespace Java.Interop {
 				for (int i = 0; i < args.Length; i++)
 					native [i + 2] = parameters [i] == 'L' ? Local (args [i]) : args [i];
 				try {
-					var result = handler.DynamicInvoke (native);
+					var result = handler.Method.Invoke (handler.Target, BindingFlags.DoNotWrapExceptions, null, native, null);
 					if (returns != 'L')
 						return result;
 					frame.Add ((IntPtr) result!);
