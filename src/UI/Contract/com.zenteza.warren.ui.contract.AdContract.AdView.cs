@@ -42,8 +42,7 @@ namespace Com.Zenteza.Warren.UI.Contract {
 		void DestroyAdView(long delay);
 
 		/// <java-name>open</java-name>
-		[Register ("open", "(Ljava/lang/String;Ljava/lang/String;Lcom/zenteza/warren/utility/ActivityManager$Le" +
-"ftApplicationCallback;Lcom/zenteza/warren/ui/PresenterAdOpenCallback;)V", "GetOpen_Ljava_lang_String_Ljava_lang_String_Lcom_zenteza_warren_utility_ActivityManager_LeftApplicationCallback_Lcom_zenteza_warren_ui_PresenterAdOpenCallback_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdViewInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("open", "(Ljava/lang/String;Ljava/lang/String;Lcom/zenteza/warren/utility/ActivityManager$LeftApplicationCallback;Lcom/zenteza/warren/ui/PresenterAdOpenCallback;)V", "GetOpen_Ljava_lang_String_Ljava_lang_String_Lcom_zenteza_warren_utility_ActivityManager_LeftApplicationCallback_Lcom_zenteza_warren_ui_PresenterAdOpenCallback_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdViewInvoker, QuadaZa-Android_v6.12.1")]
 		void Open(string url, string secondaryUrl, global::Com.Zenteza.Warren.Utility.ActivityManager.ILeftApplicationCallback leftApplicationCallback, global::Com.Zenteza.Warren.UI.IPresenterAdOpenCallback presenterAdOpenCallback);
 
 		/// <java-name>pauseWeb</java-name>
@@ -79,8 +78,7 @@ namespace Com.Zenteza.Warren.UI.Contract {
 		void ShowCloseButton();
 
 		/// <java-name>showDialog</java-name>
-		[Register ("showDialog", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;L" +
-"android/content/DialogInterface$OnClickListener;)V", "GetShowDialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_content_DialogInterface_OnClickListener_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdViewInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("showDialog", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Landroid/content/DialogInterface$OnClickListener;)V", "GetShowDialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Landroid_content_DialogInterface_OnClickListener_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdViewInvoker, QuadaZa-Android_v6.12.1")]
 		void ShowDialog(string title, string message, string positiveText, string negativeText, global::Android.Content.IDialogInterfaceOnClickListener onClickListener);
 
 		/// <java-name>showWebsite</java-name>

@@ -11,8 +11,7 @@ namespace Com.Zenteza.Warren.UI.Contract {
 	public interface IAdContractAdvertisementPresenter : global::JavascriptBridge.IMraidHandler, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 		/// <java-name>attach</java-name>
-		[Register ("attach", "(Lcom/zenteza/warren/ui/contract/AdContract$AdView;Lcom/zenteza/warren/ui/state/O" +
-"ptionsState;)V", "GetAttach_Lcom_zenteza_warren_ui_contract_AdContract_AdView_Lcom_zenteza_warren_ui_state_OptionsState_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("attach", "(Lcom/zenteza/warren/ui/contract/AdContract$AdView;Lcom/zenteza/warren/ui/state/OptionsState;)V", "GetAttach_Lcom_zenteza_warren_ui_contract_AdContract_AdView_Lcom_zenteza_warren_ui_state_OptionsState_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterInvoker, QuadaZa-Android_v6.12.1")]
 		void Attach(global::Java.Lang.Object adView, global::Com.Zenteza.Warren.UI.State.IOptionsState optionsState);
 
 		/// <java-name>detach</java-name>
@@ -36,8 +35,7 @@ namespace Com.Zenteza.Warren.UI.Contract {
 		void RestoreFromSave(global::Com.Zenteza.Warren.UI.State.IOptionsState optionsState);
 
 		/// <java-name>setEventListener</java-name>
-		[Register ("setEventListener", "(Lcom/zenteza/warren/ui/contract/AdContract$AdvertisementPresenter$Even" +
-"tListener;)V", "GetSetEventListener_Lcom_zenteza_warren_ui_contract_AdContract_AdvertisementPresenter_EventListener_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("setEventListener", "(Lcom/zenteza/warren/ui/contract/AdContract$AdvertisementPresenter$EventListener;)V", "GetSetEventListener_Lcom_zenteza_warren_ui_contract_AdContract_AdvertisementPresenter_EventListener_Handler:Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterInvoker, QuadaZa-Android_v6.12.1")]
 		void SetEventListener(global::Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterEventListener eventListener);
 
 		/// <java-name>start</java-name>

@@ -14,8 +14,7 @@ namespace Com.Zenteza.Warren.UI.View {
 		void OnReceivedError(string errorDescription, bool flag);
 
 		/// <java-name>onRenderProcessUnresponsive</java-name>
-		[Register ("onRenderProcessUnresponsive", "(Landroid/webkit/WebView;Landroid/webkit/WebViewRenderPr" +
-"ocess;)V", "GetOnRenderProcessUnresponsive_Landroid_webkit_WebView_Landroid_webkit_WebViewRenderProcess_Handler:Com.Zenteza.Warren.UI.View.IWebViewAPIWebClientErrorHandlerInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("onRenderProcessUnresponsive", "(Landroid/webkit/WebView;Landroid/webkit/WebViewRenderProcess;)V", "GetOnRenderProcessUnresponsive_Landroid_webkit_WebView_Landroid_webkit_WebViewRenderProcess_Handler:Com.Zenteza.Warren.UI.View.IWebViewAPIWebClientErrorHandlerInvoker, QuadaZa-Android_v6.12.1")]
 		void OnRenderProcessUnresponsive(global::Android.Webkit.WebView webView, global::Android.Webkit.WebViewRenderProcess webViewRenderProcess);
 
 		/// <java-name>onWebRenderingProcessGone</java-name>

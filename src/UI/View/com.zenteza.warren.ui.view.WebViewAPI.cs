@@ -18,8 +18,7 @@ namespace Com.Zenteza.Warren.UI.View {
 		void SetAdVisibility(bool visible);
 
 		/// <java-name>setConsentStatus</java-name>
-		[Register ("setConsentStatus", "(ZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/" +
-"String;)V", "GetSetConsentStatus_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Zenteza.Warren.UI.View.IWebViewAPIInvoker, QuadaZa-Android_v6.12.1")]
+		[Register ("setConsentStatus", "(ZLjava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSetConsentStatus_ZLjava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler:Com.Zenteza.Warren.UI.View.IWebViewAPIInvoker, QuadaZa-Android_v6.12.1")]
 		void SetConsentStatus(bool enabled, string title, string message, string acceptText, string denyText);
 
 		/// <java-name>setErrorHandler</java-name>
