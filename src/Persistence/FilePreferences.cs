@@ -306,8 +306,8 @@ namespace Com.Zenteza.Warren.Persistence {
 		{
 			global::Com.Zenteza.Warren.Persistence.FilePreferences __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Persistence.FilePreferences> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string key = JNIEnv.GetString (native_key, JniHandleOwnership.DoNotTransfer)!;
-			// Java may send a null default set. The assertion on the next line only silences the
-			// compiler and does not check for null.
+			// Java may send a null default set. The assertion in the GetStringSet call below only
+			// silences the compiler and does not check for null.
 			var defaultValue = global::Java.Lang.Object.GetObject<global::Java.Util.HashSet> (native_defaultValue, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetStringSet (key, defaultValue!));
 			return __ret;
